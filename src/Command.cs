@@ -70,7 +70,7 @@ namespace Nit.Pelsario.Comm.Command
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification="Generated method.")]
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="Generated method.")]
 		[DispId(41)]
-		public byte[] FieldINFO
+		public new byte[] FieldINFO
 		{
 			get
 			{
@@ -519,7 +519,7 @@ namespace Nit.Pelsario.Comm.Command
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification="Generated method.")]
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="Generated method.")]
 		[DispId(41)]
-		public byte[] FieldINFO
+		public new byte[] FieldINFO
 		{
 			get
 			{
@@ -951,7 +951,7 @@ namespace Nit.Pelsario.Comm.Command
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification="Generated method.")]
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="Generated method.")]
 		[DispId(41)]
-		public byte[] FieldINFO
+		public new byte[] FieldINFO
 		{
 			get
 			{
@@ -1511,7 +1511,7 @@ namespace Nit.Pelsario.Comm.Command
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification="Generated method.")]
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification="Generated method.")]
 		[DispId(46)]
-		public byte[] FieldINFO
+		public new byte[] FieldINFO
 		{
 			get
 			{
