@@ -126,9 +126,9 @@ namespace Nit.Pelsario.Comm.Command
 		[DispId(43)]
 		public new IMessage Clone()
 		{
-			// Building the clone with the constructor restores the FT and FC values, since Clone
-			// copies only PD and INFO; the new INFO arrays are separate copies, so changing them
-			// does not affect the source.
+			// The plain constructor leaves FT and FC unset, so the clone receives only PD and INFO
+			// from this instance; the new arrays are separate copies, so changing them does not
+			// affect the source.
 			PI_service m = new PI_service();
 			
 			byte[] pd = null;
